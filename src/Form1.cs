@@ -574,7 +574,9 @@ namespace Langton_s_Ant
 
 		void Form1_Resize( object sender, EventArgs e )
 		{
-			SetCellSize();
+			//Mono scales the form inside InitializeComponent, before grid exists
+			if ( grid != null )
+				SetCellSize();
 		}
 
 		void btnClActive_Click( object sender, EventArgs e )
