@@ -31,10 +31,10 @@ namespace Langton_s_Ant.Tests
 		//Raises an event the way the control itself does, e.g. "OnClick"
 		static void Raise( object obj, string strOnMethod, EventArgs e )
 		{
-			Type type = obj.GetType();
-			while ( type.GetMethod( strOnMethod, bfPrivate, null, new[] { e.GetType() }, null ) == null )
-				type = type.BaseType;
-			type.GetMethod( strOnMethod, bfPrivate, null, new[] { e.GetType() }, null ).Invoke( obj, new object[] { e } );
+			MethodInfo method = null;
+			for ( Type type = obj.GetType(); method == null; type = type.BaseType )
+				method = type.GetMethod( strOnMethod, bfPrivate, null, new[] { e.GetType() }, null );
+			method.Invoke( obj, new object[] { e } );
 		}
 
 		static void Click( Form1 form, string strButton )
@@ -45,6 +45,12 @@ namespace Langton_s_Ant.Tests
 		static void MouseDown( Form1 form, MouseButtons button, int x, int y )
 		{
 			Raise( Get< Panel >( form, "PnlDraw" ), "OnMouseDown", new MouseEventArgs( button, 1, x, y, 0 ) );
+		}
+
+		static void SetSize( Form1 form, int intWidth, int intHeight )
+		{
+			Get< NumericUpDown >( form, "NudWidth" ).Value	= intWidth;
+			Get< NumericUpDown >( form, "NudHeight" ).Value	= intHeight;
 		}
 
 		//Clicks the centre of a grid cell at the current zoom
@@ -219,8 +225,7 @@ namespace Langton_s_Ant.Tests
 			{
 				ClickCell( form, 50, 50 );
 				Click( form, "btnOneFwd" );
-				Get< NumericUpDown >( form, "NudWidth" ).Value = 60;
-				Get< NumericUpDown >( form, "NudHeight" ).Value = 30;
+				SetSize( form, 60, 30 );
 
 				Grid grid = Get< Grid >( form, "grid" );
 				Assert.Equal( new[] { 60, 30 }, new[] { grid.Width, grid.Height } );
@@ -235,8 +240,7 @@ namespace Langton_s_Ant.Tests
 		{
 			WithForm( form =>
 			{
-				Get< NumericUpDown >( form, "NudWidth" ).Value = 20;
-				Get< NumericUpDown >( form, "NudHeight" ).Value = 10;
+				SetSize( form, 20, 10 );
 				ClickCell( form, 3, 4 );
 				Grid grid = Get< Grid >( form, "grid" );
 				grid.Cells[ 1, 1 ] = 1;
@@ -312,8 +316,7 @@ namespace Langton_s_Ant.Tests
 		{
 			WithForm( form =>
 			{
-				Get< NumericUpDown >( form, "NudWidth" ).Value = 20;
-				Get< NumericUpDown >( form, "NudHeight" ).Value = 20;
+				SetSize( form, 20, 20 );
 				ClickCell( form, 5, 5 );
 				ClickCell( form, 10, 10 );
 				Click( form, "btnOneFwd" );
