@@ -134,11 +134,15 @@ namespace Langton_s_Ant
 
 		void ClearField()
 		{
-			intSteps		= 0;
-			intAntCount		= 0;
-			ants.Clear();
+			//Threads may not move or draw ants while they are removed
+			lock ( ants )
+			{
+				intSteps		= 0;
+				intAntCount		= 0;
+				ants.Clear();
 
-			grid = new Grid( ( int )NudWidth.Value, ( int )NudHeight.Value );
+				grid = new Grid( ( int )NudWidth.Value, ( int )NudHeight.Value );
+			}
 			Draw( false );
 		}
 
@@ -218,25 +222,28 @@ namespace Langton_s_Ant
 		void MoveAnt()
 		{
 			// Only the first intAntCount entries are stepped; that count is raised only after an
-			// ant is added to the list.
-			for ( int i = 0; i < intAntCount; i++ )
+			// ant is added to the list. ClearField waits until all ants have moved.
+			lock ( ants )
 			{
-				//The part of the code where ants are turned around and the color of cells is inverted, following the rules of the game
-				if ( grid.Cells[ ants[ i ].x, ants[ i ].y ] == 0 || grid.Cells[ ants[ i ].x, ants[ i ].y ] == 2 )
+				for ( int i = 0; i < intAntCount; i++ )
 				{
-					//Active cell
-					grid.Cells[ ants[ i ].x, ants[ i ].y ] = 1;
-					ants[ i ].TurnRight();
-				}
-				else
-				{
-					//Inactive cell
-					grid.Cells[ ants[ i ].x, ants[ i ].y ] = 2;
-					ants[ i ].TurnLeft();
-				}
+					//The part of the code where ants are turned around and the color of cells is inverted, following the rules of the game
+					if ( grid.Cells[ ants[ i ].x, ants[ i ].y ] == 0 || grid.Cells[ ants[ i ].x, ants[ i ].y ] == 2 )
+					{
+						//Active cell
+						grid.Cells[ ants[ i ].x, ants[ i ].y ] = 1;
+						ants[ i ].TurnRight();
+					}
+					else
+					{
+						//Inactive cell
+						grid.Cells[ ants[ i ].x, ants[ i ].y ] = 2;
+						ants[ i ].TurnLeft();
+					}
 
-				//Move one cell further
-				ants[ i ].MoveForward( grid );
+					//Move one cell further
+					ants[ i ].MoveForward( grid );
+				}
 			}
 		}
 
@@ -284,8 +291,7 @@ namespace Langton_s_Ant
 				{
 					intMaxWidth		= grid.Width;
 					intMaxHeight	= grid.Height;
-					// These assignments stay in the fields after the save, so later screen draws
-					// also use cell size 1 from the origin.
+					// button4_Click sets the view back after the save.
 					intZoomOffsetX	= 0;
 					intZoomOffsetY	= 0;
 					intCellSize		= 1;
@@ -342,53 +348,60 @@ namespace Langton_s_Ant
 				intInactiveCells= intNoneSq;
 				intVisitedCells	= intDisSq;
 
-				//Draw each ant
-				for ( int i = 0; i < intAntCount; i++ )
+				//Draw each ant; ClearField waits until all are drawn
+				lock ( ants )
 				{
-					// Below 3 pixels a triangle would not show a direction, so a square is drawn
-					// instead.
-					if ( cbDrawAntOrientation.Checked && intCellSize >= 3 )
+					for ( int i = 0; i < intAntCount; i++ )
 					{
-						//Triangle pointing in the ant's direction
-						Point[] pntPointProperties = new Point[ 3 ];
-
-						// Orientation values match the radio buttons in PnlDraw_MouseDown: 0 up, 1
-						// left, 2 down, 3 right. The tip of each triangle points that way.
-						switch ( ants[ i ].orientation )
+						// Below 3 pixels a triangle would not show a direction, so a square is drawn
+						// instead.
+						if ( cbDrawAntOrientation.Checked && intCellSize >= 3 )
 						{
-						case 0:
-							pntPointProperties[ 0 ] = new Point( ( ants[ i ].x - intZoomOffsetX ) * intCellSize, ( ants[ i ].y - intZoomOffsetY ) * intCellSize + intCellSize );
-							pntPointProperties[ 1 ] = new Point( ( ants[ i ].x - intZoomOffsetX ) * intCellSize + intCellSize, ( ants[ i ].y - intZoomOffsetY ) * intCellSize + intCellSize );
-							pntPointProperties[ 2 ] = new Point( ( ants[ i ].x - intZoomOffsetX ) * intCellSize + intCellSize / 2, ( ants[ i ].y - intZoomOffsetY ) * intCellSize );
-							break;
-						case 1:
-							pntPointProperties[ 0 ] = new Point( ( ants[ i ].x - intZoomOffsetX ) * intCellSize, ( ants[ i ].y - intZoomOffsetY ) * intCellSize + intCellSize / 2 );
-							pntPointProperties[ 1 ] = new Point( ( ants[ i ].x - intZoomOffsetX ) * intCellSize + intCellSize, ( ants[ i ].y - intZoomOffsetY ) * intCellSize );
-							pntPointProperties[ 2 ] = new Point( ( ants[ i ].x - intZoomOffsetX ) * intCellSize + intCellSize, ( ants[ i ].y - intZoomOffsetY ) * intCellSize + intCellSize );
-							break;
-						case 2:
-							pntPointProperties[ 0 ] = new Point( ( ants[ i ].x - intZoomOffsetX ) * intCellSize + intCellSize / 2, ( ants[ i ].y - intZoomOffsetY ) * intCellSize + intCellSize );
-							pntPointProperties[ 1 ] = new Point( ( ants[ i ].x - intZoomOffsetX ) * intCellSize + intCellSize, ( ants[ i ].y - intZoomOffsetY ) * intCellSize );
-							pntPointProperties[ 2 ] = new Point( ( ants[ i ].x - intZoomOffsetX ) * intCellSize, ( ants[ i ].y - intZoomOffsetY ) * intCellSize );
-							break;
-						default:
-							pntPointProperties[ 0 ] = new Point( ( ants[ i ].x - intZoomOffsetX ) * intCellSize + intCellSize, ( ants[ i ].y - intZoomOffsetY ) * intCellSize + intCellSize / 2 );
-							pntPointProperties[ 1 ] = new Point( ( ants[ i ].x - intZoomOffsetX ) * intCellSize, ( ants[ i ].y - intZoomOffsetY ) * intCellSize );
-							pntPointProperties[ 2 ] = new Point( ( ants[ i ].x - intZoomOffsetX ) * intCellSize, ( ants[ i ].y - intZoomOffsetY ) * intCellSize + intCellSize );
-							break;
+							//Triangle pointing in the ant's direction
+							Point[] pntPointProperties = new Point[ 3 ];
+
+							// Orientation values match the radio buttons in PnlDraw_MouseDown: 0 up, 1
+							// left, 2 down, 3 right. The tip of each triangle points that way.
+							switch ( ants[ i ].orientation )
+							{
+							case 0:
+								pntPointProperties[ 0 ] = new Point( ( ants[ i ].x - intZoomOffsetX ) * intCellSize, ( ants[ i ].y - intZoomOffsetY ) * intCellSize + intCellSize );
+								pntPointProperties[ 1 ] = new Point( ( ants[ i ].x - intZoomOffsetX ) * intCellSize + intCellSize, ( ants[ i ].y - intZoomOffsetY ) * intCellSize + intCellSize );
+								pntPointProperties[ 2 ] = new Point( ( ants[ i ].x - intZoomOffsetX ) * intCellSize + intCellSize / 2, ( ants[ i ].y - intZoomOffsetY ) * intCellSize );
+								break;
+							case 1:
+								pntPointProperties[ 0 ] = new Point( ( ants[ i ].x - intZoomOffsetX ) * intCellSize, ( ants[ i ].y - intZoomOffsetY ) * intCellSize + intCellSize / 2 );
+								pntPointProperties[ 1 ] = new Point( ( ants[ i ].x - intZoomOffsetX ) * intCellSize + intCellSize, ( ants[ i ].y - intZoomOffsetY ) * intCellSize );
+								pntPointProperties[ 2 ] = new Point( ( ants[ i ].x - intZoomOffsetX ) * intCellSize + intCellSize, ( ants[ i ].y - intZoomOffsetY ) * intCellSize + intCellSize );
+								break;
+							case 2:
+								pntPointProperties[ 0 ] = new Point( ( ants[ i ].x - intZoomOffsetX ) * intCellSize + intCellSize / 2, ( ants[ i ].y - intZoomOffsetY ) * intCellSize + intCellSize );
+								pntPointProperties[ 1 ] = new Point( ( ants[ i ].x - intZoomOffsetX ) * intCellSize + intCellSize, ( ants[ i ].y - intZoomOffsetY ) * intCellSize );
+								pntPointProperties[ 2 ] = new Point( ( ants[ i ].x - intZoomOffsetX ) * intCellSize, ( ants[ i ].y - intZoomOffsetY ) * intCellSize );
+								break;
+							default:
+								pntPointProperties[ 0 ] = new Point( ( ants[ i ].x - intZoomOffsetX ) * intCellSize + intCellSize, ( ants[ i ].y - intZoomOffsetY ) * intCellSize + intCellSize / 2 );
+								pntPointProperties[ 1 ] = new Point( ( ants[ i ].x - intZoomOffsetX ) * intCellSize, ( ants[ i ].y - intZoomOffsetY ) * intCellSize );
+								pntPointProperties[ 2 ] = new Point( ( ants[ i ].x - intZoomOffsetX ) * intCellSize, ( ants[ i ].y - intZoomOffsetY ) * intCellSize + intCellSize );
+								break;
+							}
+
+							gphGrap.FillPolygon( brsAntRect, pntPointProperties );
 						}
+						else if ( intCellSize > 1 )
+							gphGrap.FillRectangle( brsAntRect, ( ants[ i ].x - intZoomOffsetX ) * intCellSize, ( ants[ i ].y - intZoomOffsetY ) * intCellSize, intCellSize, intCellSize );
+						else if ( ants[ i ].x >= intZoomOffsetX && ants[ i ].y >= intZoomOffsetY && ants[ i ].x - intZoomOffsetX < btmImage.Width && ants[ i ].y - intZoomOffsetY < btmImage.Height ) //"Only" important if there's nothing else than this to draw
+							btmImage.SetPixel( ants[ i ].x - intZoomOffsetX, ants[ i ].y - intZoomOffsetY, clAnt );
 
-						gphGrap.FillPolygon( brsAntRect, pntPointProperties );
 					}
-					else if ( intCellSize > 1 )
-						gphGrap.FillRectangle( brsAntRect, ( ants[ i ].x - intZoomOffsetX ) * intCellSize, ( ants[ i ].y - intZoomOffsetY ) * intCellSize, intCellSize, intCellSize );
-					else if ( ants[ i ].x < btmImage.Width && ants[ i ].y < btmImage.Height ) //"Only" important if there's nothing else than this to draw
-						btmImage.SetPixel( ants[ i ].x, ants[ i ].y, clAnt );
-
 				}
 
 				//Clean up
 				gphGrap.Dispose();
+				brsNone.Dispose();
+				brsSquareActive.Dispose();
+				brsSquareInvert.Dispose();
+				brsAntRect.Dispose();
 
 				if ( !bolSave )
 				{
@@ -451,8 +464,11 @@ namespace Langton_s_Ant
 			//Ants must be deleted forwhile, because otherwise they might be placed outside of the valid area
 			if ( NudWidth.Value != 0 && NudHeight.Value != 0 )
 			{
-				ants.Clear();
-				ClearField();
+				lock ( ants )
+				{
+					ants.Clear();
+					ClearField();
+				}
 				SetCellSize();
 			}
 		}
@@ -643,9 +659,9 @@ namespace Langton_s_Ant
 		{
 			int intSize;
 
-			// Divides along the shorter panel side. Example: panel 503 x 508 with a 100-wide grid
-			// gives 503 / 100 = 5 px per cell.
-			if ( PnlDraw.Width >= PnlDraw.Height )
+			// Divides along the side that gives fewer pixels per cell. Example: panel 503 x 508
+			// with a 100 x 100 grid gives 503 / 100 = 5 px per cell.
+			if ( PnlDraw.Width / grid.Width >= PnlDraw.Height / grid.Height )
 				intSize = PnlDraw.Height / grid.Height;
 			else
 				intSize = PnlDraw.Width / grid.Width;
@@ -837,14 +853,20 @@ namespace Langton_s_Ant
 
 		void button4_Click( object sender, EventArgs e )
 		{
-			//Open file save menu
-			sfdImage.ShowDialog();
-
-			// The save runs only when a file name is set.
-			if ( sfdImage.FileName != "" )
+			//Open file save menu; the save runs only when it is confirmed with a file name
+			if ( sfdImage.ShowDialog() == DialogResult.OK && sfdImage.FileName != "" )
 			{
+				//Keep the view, which saving sets to 1:1 from the origin
+				int intViewCellSize	= intCellSize;
+				int intViewOffsetX	= intZoomOffsetX;
+				int intViewOffsetY	= intZoomOffsetY;
+
 				//Draw this as if it was rendered on screen and save it to specified item
 				Draw( true );
+
+				intCellSize		= intViewCellSize;
+				intZoomOffsetX	= intViewOffsetX;
+				intZoomOffsetY	= intViewOffsetY;
 			}
 		}
 

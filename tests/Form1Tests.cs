@@ -53,6 +53,17 @@ namespace Langton_s_Ant.Tests
 			Get< NumericUpDown >( form, "NudHeight" ).Value	= intHeight;
 		}
 
+		//Adds ants the way a click does, without its pause
+		static void AddAnts( Form1 form, int intCount )
+		{
+			List< Ant > ants = Get< List< Ant > >( form, "ants" );
+			for ( int i = 0; i < intCount; i++ )
+			{
+				ants.Add( new Ant( i % 100, i / 100, 0 ) );
+				Set( form, "intAntCount", ants.Count );
+			}
+		}
+
 		//Clicks the centre of a grid cell at the current zoom
 		static void ClickCell( Form1 form, int x, int y )
 		{
@@ -215,6 +226,18 @@ namespace Langton_s_Ant.Tests
 				Assert.Equal( 0, Get< int >( form, "intAntCount" ) );
 				Assert.Equal( 0L, Get< long >( form, "intSteps" ) );
 				Assert.Equal( 0, Get< Grid >( form, "grid" ).Cells[ 50, 50 ] );
+
+				//Cleared while the simulation thread moves and draws many ants, which must not fail mid-loop
+				Get< TrackBar >( form, "TrbSpeed" ).Value = 0;
+				Click( form, "BtnStartStop" );
+				for ( int i = 0; i < 300; i++ )
+				{
+					AddAnts( form, 2000 );
+					Thread.Sleep( 5 );
+					Click( form, "btnClear" );
+				}
+				Assert.True( Get< Thread >( form, "ThrAnt" ).IsAlive );
+				Click( form, "BtnStartStop" );
 			} );
 		}
 
@@ -269,6 +292,19 @@ namespace Langton_s_Ant.Tests
 					}
 					File.Delete( sfdImage.FileName );
 				}
+
+				//The dialog opened again after a save and cancelled keeps the earlier file
+				File.WriteAllText( sfdImage.FileName, "earlier" );
+				System.Windows.Forms.Timer tmrCancel = new System.Windows.Forms.Timer { Interval = 500 };
+				tmrCancel.Tick += ( sender, e ) =>
+				{
+					tmrCancel.Stop();
+					Application.OpenForms[ Application.OpenForms.Count - 1 ].Close();
+				};
+				tmrCancel.Start();
+				Click( form, "btnSaveToImg" );
+				Assert.Equal( "earlier", File.ReadAllText( sfdImage.FileName ) );
+				File.Delete( sfdImage.FileName );
 			} );
 		}
 
