@@ -134,11 +134,12 @@ namespace Langton_s_Ant
 
 		void ClearField()
 		{
-			//Threads may not move or draw ants while they are removed
+			intSteps		= 0;
+			intAntCount		= 0;
+
+			//The loops stop at count 0; the list and grid change once they have let go of the ants
 			lock ( ants )
 			{
-				intSteps		= 0;
-				intAntCount		= 0;
 				ants.Clear();
 
 				grid = new Grid( ( int )NudWidth.Value, ( int )NudHeight.Value );
@@ -464,6 +465,8 @@ namespace Langton_s_Ant
 			//Ants must be deleted forwhile, because otherwise they might be placed outside of the valid area
 			if ( NudWidth.Value != 0 && NudHeight.Value != 0 )
 			{
+				//As in ClearField, the loops stop before the list is emptied
+				intAntCount = 0;
 				lock ( ants )
 				{
 					ants.Clear();

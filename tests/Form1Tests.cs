@@ -58,10 +58,8 @@ namespace Langton_s_Ant.Tests
 		{
 			List< Ant > ants = Get< List< Ant > >( form, "ants" );
 			for ( int i = 0; i < intCount; i++ )
-			{
 				ants.Add( new Ant( i % 100, i / 100, 0 ) );
-				Set( form, "intAntCount", ants.Count );
-			}
+			Set( form, "intAntCount", ants.Count );
 		}
 
 		//Clicks the centre of a grid cell at the current zoom
@@ -227,17 +225,17 @@ namespace Langton_s_Ant.Tests
 				Assert.Equal( 0L, Get< long >( form, "intSteps" ) );
 				Assert.Equal( 0, Get< Grid >( form, "grid" ).Cells[ 50, 50 ] );
 
-				//Cleared while the simulation thread moves and draws many ants, which must not fail mid-loop
-				Get< TrackBar >( form, "TrbSpeed" ).Value = 0;
-				Click( form, "BtnStartStop" );
+				//Cleared while Go moves many ants on its own thread, which must not fail mid-loop
+				Get< NumericUpDown >( form, "nudCalcUntil" ).Value = 1000000000;
+				Click( form, "btnCalcUntil" );
 				for ( int i = 0; i < 300; i++ )
 				{
 					AddAnts( form, 2000 );
 					Thread.Sleep( 5 );
 					Click( form, "btnClear" );
 				}
-				Assert.True( Get< Thread >( form, "ThrAnt" ).IsAlive );
-				Click( form, "BtnStartStop" );
+				Assert.True( Get< Thread >( form, "ThrCalcUntil" ).IsAlive );
+				Click( form, "btnCalcUntil" );
 			} );
 		}
 
