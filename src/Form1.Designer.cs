@@ -209,7 +209,7 @@ namespace Langton_s_Ant
 			// 
 			this.TmrStatistics.Enabled = true;
 			this.TmrStatistics.Interval = 500;
-			this.TmrStatistics.Tick += new System.EventHandler( this.TmrStepsCounter_Tick );
+			this.TmrStatistics.Tick += new System.EventHandler( this.TmrStatistics_Tick );
 			// 
 			// cdCells
 			// 
@@ -256,7 +256,7 @@ namespace Langton_s_Ant
 			this.pbVisitedPrev.Size = new System.Drawing.Size( 18, 23 );
 			this.pbVisitedPrev.TabIndex = 15;
 			this.pbVisitedPrev.TabStop = false;
-			this.pbVisitedPrev.Click += new System.EventHandler( this.button1_Click );
+			this.pbVisitedPrev.Click += new System.EventHandler( this.btnClVisited_Click );
 			// 
 			// pbInactivePrev
 			// 
@@ -288,7 +288,7 @@ namespace Langton_s_Ant
 			this.btnClVisited.TabIndex = 12;
 			this.btnClVisited.Text = "Inactive, visited cell";
 			this.btnClVisited.UseVisualStyleBackColor = true;
-			this.btnClVisited.Click += new System.EventHandler( this.button1_Click );
+			this.btnClVisited.Click += new System.EventHandler( this.btnClVisited_Click );
 			// 
 			// btnClInactive
 			// 
@@ -572,7 +572,7 @@ namespace Langton_s_Ant
 			this.btnSaveToImg.TabIndex = 8;
 			this.btnSaveToImg.Text = "Save to image";
 			this.btnSaveToImg.UseVisualStyleBackColor = true;
-			this.btnSaveToImg.Click += new System.EventHandler( this.button4_Click );
+			this.btnSaveToImg.Click += new System.EventHandler( this.btnSaveToImg_Click );
 			// 
 			// cbDrawAntOrientation
 			// 
@@ -624,7 +624,7 @@ namespace Langton_s_Ant
 			this.button1.TabIndex = 3;
 			this.button1.Text = "1:1";
 			this.button1.UseVisualStyleBackColor = true;
-			this.button1.Click += new System.EventHandler( this.button1_Click_1 );
+			this.button1.Click += new System.EventHandler( this.button1_Click );
 			// 
 			// label6
 			// 
@@ -758,7 +758,7 @@ namespace Langton_s_Ant
 			// tmrStepsCounter
 			// 
 			this.tmrStepsCounter.Enabled = true;
-			this.tmrStepsCounter.Tick += new System.EventHandler( this.tmrStepsCounter_Tick_1 );
+			this.tmrStepsCounter.Tick += new System.EventHandler( this.tmrStepsCounter_Tick );
 			// 
 			// sfdImage
 			// 

@@ -24,7 +24,7 @@ namespace Langton_s_Ant
 
 			// A Panel does not take focus, so this button receives the wheel events and
 			// PnlDraw_MouseMove gives it focus.
-			btnMouseWheel.MouseWheel	+= new MouseEventHandler( button4_MouseWheel );
+			btnMouseWheel.MouseWheel	+= new MouseEventHandler( btnMouseWheel_MouseWheel );
 			// Zero size keeps the button out of sight while it can still hold focus for the wheel.
 			btnMouseWheel.Width		= 0;
 			btnMouseWheel.Height	= 0;
@@ -292,7 +292,7 @@ namespace Langton_s_Ant
 				{
 					intMaxWidth		= grid.Width;
 					intMaxHeight	= grid.Height;
-					// button4_Click sets the view back after the save.
+					// btnSaveToImg_Click sets the view back after the save.
 					intZoomOffsetX	= 0;
 					intZoomOffsetY	= 0;
 					intCellSize		= 1;
@@ -563,7 +563,7 @@ namespace Langton_s_Ant
 			}
 		}
 
-		void button4_MouseWheel( object sender, MouseEventArgs e )
+		void btnMouseWheel_MouseWheel( object sender, MouseEventArgs e )
 		{
 			//Zoom in
 			if ( e.Delta > 0 )
@@ -574,12 +574,12 @@ namespace Langton_s_Ant
 		}
 
 		//Update statistics
-		void TmrStepsCounter_Tick( object sender, EventArgs e )
+		void TmrStatistics_Tick( object sender, EventArgs e )
 		{
 			// Steps since the last tick, scaled to one second. With the 500 ms interval: 1000 /
 			// 500 = 2, so 400 steps give 800/s. Integer division makes the factor 0 for intervals
 			// above 1000 ms.
-			long intTracksPerSecond	= ( intSteps - intTimerTickSteps ) * ( 1000 / TmrStatistics.Interval );
+			long intStepsPerSecond	= ( intSteps - intTimerTickSteps ) * ( 1000 / TmrStatistics.Interval );
 			intTimerTickSteps		= intSteps;
 
 			tssLblActive.Text		= string.Format( "Visible active: {0:#,#}", intActiveCells );
@@ -588,7 +588,7 @@ namespace Langton_s_Ant
 			tssLblDiscovered.Text	= string.Format( "Visible discovered cells: {0:#,#}/{1:#,#}", intVisitedCells + intActiveCells, ( intVisibleCellsX * intVisibleCellsY ) );
 
 			tssLblAnts.Text			= string.Format( "Ants: {0:#,#}", intAntCount );
-			tssLblStepsPerSec.Text	= string.Format( "Steps/s: {0:#,#}", intTracksPerSecond );
+			tssLblStepsPerSec.Text	= string.Format( "Steps/s: {0:#,#}", intStepsPerSecond );
 		}
 
 		void Form1_Resize( object sender, EventArgs e )
@@ -620,7 +620,7 @@ namespace Langton_s_Ant
 			pbInactivePrev.BackColor = clInactiveSqr;
 		}
 
-		void button1_Click( object sender, EventArgs e )
+		void btnClVisited_Click( object sender, EventArgs e )
 		{
 			//Open color dialog
 			cdCells.Color = clVisitedSqr;
@@ -758,7 +758,7 @@ namespace Langton_s_Ant
 			}
 		}
 
-		void button1_Click_1( object sender, EventArgs e )
+		void button1_Click( object sender, EventArgs e )
 		{
 			intCellSize			= 1;
 			intZoomOffsetY		= 0;
@@ -848,13 +848,13 @@ namespace Langton_s_Ant
 				btnCalcUntil.Text = strText;
 		}
 
-		void tmrStepsCounter_Tick_1( object sender, EventArgs e )
+		void tmrStepsCounter_Tick( object sender, EventArgs e )
 		{
 			//Update steps even when simulation is not running
 			tssLblSteps.Text = string.Format("Steps: {0:#,#}", intSteps );
 		}
 
-		void button4_Click( object sender, EventArgs e )
+		void btnSaveToImg_Click( object sender, EventArgs e )
 		{
 			//Open file save menu; the save runs only when it is confirmed with a file name
 			if ( sfdImage.ShowDialog() == DialogResult.OK && sfdImage.FileName != "" )
