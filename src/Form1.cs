@@ -465,13 +465,7 @@ namespace Langton_s_Ant
 			//Ants must be deleted forwhile, because otherwise they might be placed outside of the valid area
 			if ( NudWidth.Value != 0 && NudHeight.Value != 0 )
 			{
-				//As in ClearField, the loops stop before the list is emptied
-				intAntCount = 0;
-				lock ( ants )
-				{
-					ants.Clear();
-					ClearField();
-				}
+				ClearField();
 				SetCellSize();
 			}
 		}
